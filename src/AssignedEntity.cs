@@ -87,8 +87,8 @@ namespace MinoTia.HL7.CMET {
         }
         
         /// <remarks/>
-        [XmlElementAttribute("assignedPerson", typeof(Person), Order=5)]
-        [DataMemberAttribute(Name="assignedPerson", EmitDefaultValue=false, Order=5)]
+        [XmlElementAttribute("assignedPerson", typeof(Person), Order=4)]
+        [DataMemberAttribute(Name="assignedPerson", EmitDefaultValue=false, Order=4)]
         public Person item {
             get {
                 return this.itemField;
@@ -99,8 +99,8 @@ namespace MinoTia.HL7.CMET {
         }
         
         /// <remarks/>
-        [XmlElementAttribute(Order=4)]
-        [DataMemberAttribute(EmitDefaultValue=false, Order=4)]
+        [XmlElementAttribute(Order=5)]
+        [DataMemberAttribute(EmitDefaultValue=false, Order=5)]
         public Organization representedOrganization {
             get {
                 return this.representedOrganizationField;
