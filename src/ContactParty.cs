@@ -139,6 +139,7 @@ namespace MinoTia.HL7.CMET {
         
         /// <remarks/>
         [XmlAttributeAttribute()]
+        [DataMemberAttribute()]
         public MinoTia.HL7.ITS.NullFlavor nullFlavor {
             get {
                 return this.nullFlavorField;

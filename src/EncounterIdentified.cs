@@ -36,7 +36,7 @@ namespace MinoTia.HL7.CMET {
         }
         
         /// <remarks/>
-        [XmlElementAttribute("classCode", Order=0)]
+        [XmlAttributeAttribute("classCode")]
         [DataMemberAttribute(Name="classCode", EmitDefaultValue=false, Order=0)]
         public MinoTia.HL7.ITS.ActClass classCode {
             get {
@@ -48,7 +48,7 @@ namespace MinoTia.HL7.CMET {
         }
         
         /// <remarks/>
-        [XmlElementAttribute("moodCode", Order=1)]
+        [XmlAttributeAttribute("moodCode")]
         [DataMemberAttribute(Name="moodCode", EmitDefaultValue=false, Order=1)]
         public MinoTia.HL7.ITS.ActMood moodCode {
             get {

@@ -146,7 +146,7 @@ public class JobTests
 
         var encounter = Xml.RoundTrip(
             new EncounterIdentified { id = [new II { root = "1.8", extension = "E1" }], code = new CD { code = "AMB" }, effectiveTime = new IVL_TS { low = new TS { value = "20240105" } } },
-            "<Encounter><classCode>ENC</classCode><moodCode>EVN</moodCode><id root=\"1.8\" extension=\"E1\" /><code code=\"AMB\" />" +
+            "<Encounter classCode=\"ENC\" moodCode=\"EVN\"><id root=\"1.8\" extension=\"E1\" /><code code=\"AMB\" />" +
             "<effectiveTime><low value=\"20240105\" /></effectiveTime></Encounter>");
         Assert.Equal("E1", encounter.id[0].extension);
 
@@ -223,6 +223,9 @@ public class JobTests
         var appointment = DataContract(new Appointment { effectiveTime = [new IVL_TS { low = new TS { value = "202402011000" } }] });
         Assert.Equal("202402011000", Assert.IsType<IVL_TS>(appointment.effectiveTime[0]).low.value);
         Assert.Equal(ActMood.APT, appointment.moodCode);
+
+        Assert.Equal(NullFlavor.UNK, DataContract(new ContactParty { nullFlavor = NullFlavor.UNK }).nullFlavor);
+        Assert.Equal(NullFlavor.UNK, DataContract(new AssignedEntity { nullFlavor = NullFlavor.UNK }).nullFlavor);
     }
 
     static T DataContract<T>(T value)
